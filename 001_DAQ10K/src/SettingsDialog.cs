@@ -10,7 +10,7 @@ namespace DAQ10K
         {
                 internal UnitsType Units { get { return UnitsCB.SelectedIndex == 0 ? UnitsType.English : (UnitsCB.SelectedIndex == 1 ? UnitsType.EnglishIn : UnitsType.Metric); } }
 
-                internal string UnitsString { get { return Units == UnitsType.English ? "ft-lb" : Units == UnitsType.EnglishIn ? "in-lb" : Units == UnitsType.Metric ? "N/m" : string.Empty; } }
+                internal string UnitsString { get { return Units == UnitsType.English ? "ft-lb" : Units == UnitsType.EnglishIn ? "in-lb" : Units == UnitsType.Metric ? "N-m" : string.Empty; } }
 
                 /// <summary>
                 /// Index 0 is the fastest rate, and each step halves it. The trackbar position
