@@ -66,8 +66,9 @@ namespace DAQLib
                                         return rsa.VerifyData(data, license, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1) && ConvertBytesToDateTime(expiry) >= DateTime.Today;
                                 }
                         }
-                        catch (CryptographicException)
+                        catch (Exception)
                         {
+                                // Mono throws for an empty or wrong-sized signature.
                                 return false;
                         }
                 }
