@@ -133,6 +133,10 @@ namespace DAQ10K.Tests
                 public void OkSavesSettingsThatTheNextDialogShows()
                 {
                         string logFile = Path.Combine(Path.GetTempPath(), "daq10k-test.bin");
+                        ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(SettingsDialog).Assembly.GetType("DAQ10K.Properties.Settings").GetProperty("Default").GetValue(null);
+
+                        // Back to the defaults, so only OK's own save can bring the values back.
+                        settings.Reset();
 
                         using (SettingsDialog dialog = new SettingsDialog())
                         {
@@ -148,7 +152,7 @@ namespace DAQ10K.Tests
                                 Assert.Equal(DialogResult.OK, dialog.DialogResult);
                         }
 
-                        ((ApplicationSettingsBase)typeof(SettingsDialog).Assembly.GetType("DAQ10K.Properties.Settings").GetProperty("Default").GetValue(null)).Reload();
+                        settings.Reload();
 
                         using (SettingsDialog dialog = new SettingsDialog())
                         {
