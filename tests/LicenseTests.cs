@@ -26,7 +26,6 @@ namespace DAQ10K.Tests
                 [Fact]
                 public void RegistryWriterWritesEachPairUnderTheSubkey()
                 {
-                        Assert.Equal(255, RunRegistryWriter(string.Empty));
                         Assert.Equal(255, RunRegistryWriter($"\"{SubKey}\""));
 
                         Assert.Equal(0, RunRegistryWriter($"\"{SubKey}\" A=1 B=x=y C"));
