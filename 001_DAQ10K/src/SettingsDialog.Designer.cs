@@ -1075,6 +1075,7 @@ namespace DAQ10K
                         // 
                         // SettingsDialog
                         // 
+                        this.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
                         this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
                         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
                         this.ClientSize = new System.Drawing.Size(451, 377);
