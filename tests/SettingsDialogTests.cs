@@ -1,4 +1,5 @@
 using System.Configuration;
+using System.Diagnostics;
 using System.Reflection;
 
 namespace DAQ10K.Tests
@@ -127,6 +128,43 @@ namespace DAQ10K.Tests
                         Assert.Equal("23,599.70", SettingsDialog.AddCommas("23599.70"));
                         Assert.Equal("-123,456.00", SettingsDialog.AddCommas("-123456.00"));
                         Assert.Equal("999.00", SettingsDialog.AddCommas("999.00"));
+                }
+
+                [Fact]
+                public void AboutLinkHandsTheAddressToXdgOpen()
+                {
+                        string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+                        string record = Path.Combine(folder, "record");
+                        string path = Environment.GetEnvironmentVariable("PATH");
+
+                        Directory.CreateDirectory(folder);
+                        File.WriteAllText(Path.Combine(folder, "xdg-open"), "#!/bin/sh\necho \"$@\" > " + record + "\n");
+                        Process.Start("chmod", "+x " + Path.Combine(folder, "xdg-open")).WaitForExit();
+
+                        try
+                        {
+                                Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+
+                                using (SettingsDialog dialog = new SettingsDialog())
+                                {
+                                        LinkLabel link = dialog.Get<LinkLabel>("linkLabel1");
+
+                                        dialog.Call("linkLabel1_LinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+                                        Assert.True(link.LinkVisited);
+                                }
+
+                                for (int i = 0; i < 50 && !(File.Exists(record) && File.ReadAllText(record) != string.Empty); i++)
+                                {
+                                        Thread.Sleep(100);
+                                }
+
+                                Assert.Equal("https://zenvotro.com\n", File.ReadAllText(record));
+                        }
+                        finally
+                        {
+                                Environment.SetEnvironmentVariable("PATH", path);
+                                Directory.Delete(folder, true);
+                        }
                 }
 
                 [Fact]

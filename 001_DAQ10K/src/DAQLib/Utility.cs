@@ -108,7 +108,16 @@ namespace DAQLib
 
                 public static void OpenUrl(string url)
                 {
-                        Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
+                        // Mono's shell execute opens no address on Linux, so the desktop's
+                        // opener is started there.
+                        if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        {
+                                Process.Start("xdg-open", url);
+                        }
+                        else
+                        {
+                                Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
+                        }
                 }
         }
 }
