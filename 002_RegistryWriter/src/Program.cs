@@ -58,11 +58,14 @@ namespace RegistryWriter
                     queryResult = Registry.LocalMachine.CreateSubKey(subKeyPath, writable: true);
                 }
 
-                foreach (var pair in keyAndValuePairs)
+                using (queryResult)
                 {
-                    // Pairs written before a later failure stay written; the exception still
-                    // yields exit code 1.
-                    queryResult.SetValue(pair.Key, pair.Value);
+                    foreach (var pair in keyAndValuePairs)
+                    {
+                        // Pairs written before a later failure stay written; the exception still
+                        // yields exit code 1.
+                        queryResult.SetValue(pair.Key, pair.Value);
+                    }
                 }
             }
             catch (Exception e)
