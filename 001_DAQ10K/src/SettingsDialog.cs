@@ -173,6 +173,7 @@ namespace DAQ10K
                         UpdateLicenseInfo();
                         Icon icon = new Icon(System.Drawing.SystemIcons.Shield, 16, 16);
                         LoadLicenseBTN.Image = icon.ToBitmap();
+                        icon.Dispose();
 
                         // Sets the size label and fileBytes before the dialog is shown, since the
                         // NUD events may not have fired.
@@ -234,8 +235,8 @@ namespace DAQ10K
                         {
                                 // The settings are assigned before the space check, so after a
                                 // "File too big" return they are changed in memory but not saved.
-                                // An exception from any step here is only reported, and the code
-                                // still saves and closes below.
+                                // An exception from any step here is reported in the same way,
+                                // and the dialog stays open.
                                 Properties.Settings.Default.SerialPort = SerialPortCB.Text;
                                 Properties.Settings.Default.SampleRateIndex = trackBar1.Value;
                                 Properties.Settings.Default.DisplayCount = int.Parse(DisplayCountTB.Text);
@@ -258,12 +259,13 @@ namespace DAQ10K
                                 }
                                 else
                                 {
-                                        p = Path.GetPathRoot(LogFileTB.Text);
+                                        p = Path.GetPathRoot(LogFileName);
                                 }
 
-                                // The check runs only when a root was found. A relative name such
-                                // as "log.bin" has an empty root, so no space check is made for
-                                // it.
+                                // The check runs only when a root was found. A bare name such as
+                                // "log.bin" is checked on the drive that LogFileName places it on;
+                                // a relative path with a folder has an empty root, so no space
+                                // check is made for it.
                                 if (p != null && p.Length > 0)
                                 {
                                         DriveInfo ozit = new DriveInfo(p);
@@ -280,6 +282,7 @@ namespace DAQ10K
                         catch (Exception s)
                         {
                                 MessageBox.Show($"Error saving data: " + s.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
                         }
 
                         // save the things that are written to the configuration file
@@ -368,7 +371,7 @@ namespace DAQ10K
 
                                 if (duration.TotalSeconds > 1.0)
                                 {
-                                        TimeLabel1.Text += duration.ToString(@"mm':'ss");
+                                        TimeLabel1.Text += (duration.TotalHours >= 1.0 ? (int)duration.TotalHours + ":" : string.Empty) + duration.ToString(@"mm':'ss");
                                 }
                                 else
                                 {
@@ -421,10 +424,11 @@ namespace DAQ10K
 
                         FileSizeLabel.Text = @"Est. File Size: ";
 
-                        // A zero duration shows "0" and leaves fileBytes unchanged.
+                        // A zero duration shows "0" and sets fileBytes to 0.
                         if (duration.TotalSeconds == 0)
                         {
                                 FileSizeLabel.Text += "0";
+                                fileBytes = 0;
                                 return;
                         }
 
