@@ -64,16 +64,14 @@ namespace DAQ10K
                                 if (LogFileTB.Text == string.Empty || Path.GetDirectoryName(LogFileTB.Text) == string.Empty)
                                 {
                                         // we need to substitute
-                                        Assembly assmebly = Assembly.GetExecutingAssembly();
+                                        string logFolder = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + @"\" + Assembly.GetExecutingAssembly().GetName().Name;
 
-                                        string tempPath = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + @"\" + assmebly.GetName().Name;
-
-                                        if (!Directory.Exists(tempPath))
+                                        if (!Directory.Exists(logFolder))
                                         {
-                                                Directory.CreateDirectory(tempPath);
+                                                Directory.CreateDirectory(logFolder);
                                         }
 
-                                        return tempPath + @"\" + (LogFileTB.Text == string.Empty ? "log.bin" : LogFileTB.Text);
+                                        return logFolder + @"\" + (LogFileTB.Text == string.Empty ? "log.bin" : LogFileTB.Text);
                                 }
 
                                 return LogFileTB.Text;
@@ -249,31 +247,31 @@ namespace DAQ10K
                                 // save the stuff we will always save to a user key
                                 RegistryTools.SetCurrentUserOption("UserEmail", UserEmailTB.Text);
 
-                                string p;
+                                string root;
                                 if (LogFileTB.Text == string.Empty)
                                 {
                                         // With no file name given, the drive letter of the
                                         // Documents folder is used, for example "C", which
                                         // DriveInfo accepts as a drive name.
-                                        p = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments).Substring(0, 1);
+                                        root = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments).Substring(0, 1);
                                 }
                                 else
                                 {
-                                        p = Path.GetPathRoot(LogFileName);
+                                        root = Path.GetPathRoot(LogFileName);
                                 }
 
                                 // The check runs only when a root was found. A bare name such as
                                 // "log.bin" is checked on the drive that LogFileName places it on;
                                 // a relative path with a folder has an empty root, so no space
                                 // check is made for it.
-                                if (p != null && p.Length > 0)
+                                if (root != null && root.Length > 0)
                                 {
-                                        DriveInfo ozit = new DriveInfo(p);
-                                        Int64 spaceFree = ozit.AvailableFreeSpace;
+                                        DriveInfo drive = new DriveInfo(root);
+                                        Int64 spaceFree = drive.AvailableFreeSpace;
 
                                         if (spaceFree < fileBytes)
                                         {
-                                                MessageBox.Show($"The size of the log file exceeds the available space on drive " + p + ".\n\nPlease reduce the size or choose another drive.", "File too big", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                                MessageBox.Show($"The size of the log file exceeds the available space on drive " + root + ".\n\nPlease reduce the size or choose another drive.", "File too big", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                                 Logger.LogWarning("LogFile too big, " + fileBytes.ToString() + " > " + spaceFree.ToString());
                                                 return;
                                         }
@@ -365,7 +363,7 @@ namespace DAQ10K
                                 // Called both when the rate changes and when DisplayCountTB text
                                 // changes. Example: 6000 samples at 300 sps is 20 s, shown as
                                 // "00:20". 1000 at 2400 is about 0.42 s, shown in seconds.
-                                TimeSpan duration = TimeSpan.FromSeconds((int.Parse(DisplayCountTB.Text) / (double)SampleRates[trackBar1.Value]));
+                                TimeSpan duration = TimeSpan.FromSeconds((int.Parse(DisplayCountTB.Text) / SampleRates[trackBar1.Value]));
 
                                 TimeLabel1.Text = "Display Duration: ";
 
@@ -581,11 +579,11 @@ namespace DAQ10K
                         }
 
                         // create license request file
-                        XElement local = new XElement("LicenseRequest");
-                        local.Add(new XElement("email", UserEmailTB.Text));
-                        local.Add(new XElement("application", "DAQ10K"));
-                        local.Add(new XElement("version", "1.0.5"));
-                        local.Add(new XElement("deviceid", Utility.DeviceID));
+                        XElement request = new XElement("LicenseRequest");
+                        request.Add(new XElement("email", UserEmailTB.Text));
+                        request.Add(new XElement("application", "DAQ10K"));
+                        request.Add(new XElement("version", "1.0.5"));
+                        request.Add(new XElement("deviceid", Utility.DeviceID));
 
                         try
                         {
@@ -600,7 +598,7 @@ namespace DAQ10K
 
                                         if (saveFileDialog.ShowDialog() == DialogResult.OK)
                                         {
-                                                local.Save(saveFileDialog.FileName);
+                                                request.Save(saveFileDialog.FileName);
                                         }
                                 }
                         }
