@@ -490,19 +490,16 @@ namespace DAQ10K
                         SerialPortCB.SelectedIndex = SerialPortCB.FindStringExact(Properties.Settings.Default.SerialPort);
                 }
 
-                public static string AddCommas(string Value)
+                public static string AddCommas(string value)
                 {
-                        string Part_Left, Part_Right = "";
-                        string value = Value;
-                        string p;
+                        string Part_Right = "";
 
                         // The fraction, including the dot, is set aside, and grouping is applied
                         // to the integer digits only.
                         if (value.Contains('.'))
                         {
-                                p = value;
                                 int i = value.IndexOf(".");
-                                Part_Right = p.Substring(i, p.Length - i);
+                                Part_Right = value.Substring(i, value.Length - i);
                                 value = value.Substring(0, value.IndexOf("."));
                         }
 
@@ -515,8 +512,7 @@ namespace DAQ10K
                         {
                                 char c = value[value.Length - 1];
 
-                                p = value;
-                                value = p.Substring(0, p.Length - 1);
+                                value = value.Substring(0, value.Length - 1);
                                 Part_Right = (c.ToString() + Part_Right);
                                 digits++;
 
