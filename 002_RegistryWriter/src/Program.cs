@@ -52,19 +52,19 @@ namespace RegistryWriter
 
             try
             {
-                var queryResult = Registry.LocalMachine.OpenSubKey(subKeyPath, writable: true);
-                if (queryResult is null)
+                var subKey = Registry.LocalMachine.OpenSubKey(subKeyPath, writable: true);
+                if (subKey is null)
                 {
-                    queryResult = Registry.LocalMachine.CreateSubKey(subKeyPath, writable: true);
+                    subKey = Registry.LocalMachine.CreateSubKey(subKeyPath, writable: true);
                 }
 
-                using (queryResult)
+                using (subKey)
                 {
                     foreach (var pair in keyAndValuePairs)
                     {
                         // Pairs written before a later failure stay written; the exception still
                         // yields exit code 1.
-                        queryResult.SetValue(pair.Key, pair.Value);
+                        subKey.SetValue(pair.Key, pair.Value);
                     }
                 }
             }
